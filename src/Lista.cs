@@ -31,7 +31,7 @@ namespace ProjetoLista
         /// <param name="no"> o nó que ira ser guardado na lista</param>
         /// <param name="OK">o metodo "inserir" listara se o processo ocorreu de forma certa
         /// caso tenha sido verdadeiro ira retornar verdadeiro</param>
-        public void Insere(Node no, bool OK)
+        public void Insere(Node no, ref bool OK)
         {
             if (!Cheia())
             {
@@ -39,6 +39,8 @@ namespace ProjetoLista
                 OK = true;
                 nItens++;
             }
+            else
+                OK = false;
         }
         /// <summary>
         /// O metodo remove um no da lista caso ocorra de forma correta retornara verdadeiro
@@ -46,7 +48,7 @@ namespace ProjetoLista
         /// </summary>
         /// <param name="no"> o parametro "no" indica o no que o metodo ira procurar e depois remove</param>
         /// <param name="OK"> OK retorna verdadeiro ou falso caso a execução do metodo tivesse exito</param>
-        public void Remove(Node no, bool OK)
+        public void Remove(Node no, ref bool OK)
         {
             int j, i;
             if (!(nItens == 0))
@@ -128,7 +130,7 @@ namespace ProjetoLista
         /// </summary>
         /// <param name="no"> o nó que é o primeiro da lista</param>
         /// <param name="TemElemento">retorna falso caso a lista esteja vazia, caso contrario retorna verdadeiro</param>
-        public void PegaOPrimeiro(Node no, bool TemElemento)
+        public void PegaOPrimeiro(ref Node no, ref bool TemElemento)
         {
             // Resets the cursor to the front before any iteration by PegaOProximo.
             l = 0;
@@ -136,8 +138,6 @@ namespace ProjetoLista
                 TemElemento = false;
             else
             {
-                // The assignment changes only the local copy; the caller's node and TemElemento
-                // stay as they were.
                 no = r[l];
                 TemElemento = true;
             }
@@ -154,7 +154,7 @@ namespace ProjetoLista
         /// retornara falso caso o 'l'(iterador)seja maior que o 'nLista'
         /// caso não cairia dentro da "condição feita" e retornaria verdadeiro e 
         /// faria a condição se repetir até isso deixar de acontecer</param>
-        public void PegaOProximo(Node no, bool TemElemento)
+        public void PegaOProximo(ref Node no, ref bool TemElemento)
         {
             // Advances only while another node follows; with nItens 3 the cursor stops at index 2.
             if (l < nItens - 1)

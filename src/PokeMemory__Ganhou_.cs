@@ -17,8 +17,8 @@ namespace ProjetoLista
         {
             // Paths are relative to the current working directory, so the arquivos folder must sit
             // beside it when the window loads.
-            this.BackgroundImage = Image.FromFile("arquivos\\fundo.png");
-            parabens.Image = Image.FromFile("arquivos\\parabens.png");
+            this.BackgroundImage = Image.FromFile("arquivos/fundo.png");
+            parabens.Image = Image.FromFile("arquivos/parabens.png");
         }
     }
 }
