@@ -4,7 +4,7 @@ using Xunit;
 
 public class ListaTests
 {
-    static Lista Cheia(int n, out Node[] nos)
+    static Lista ListaCom(int n, out Node[] nos)
     {
         Lista lista = new Lista();
         nos = new Node[n];
@@ -36,7 +36,7 @@ public class ListaTests
     public void PercorreNaOrdemEDepoisAcaba()
     {
         Node[] nos;
-        AssertPercorre(Cheia(3, out nos), nos);
+        AssertPercorre(ListaCom(3, out nos), nos);
         AssertPercorre(new Lista());
     }
 
@@ -44,7 +44,7 @@ public class ListaTests
     public void InsereEmListaCheiaFalhaSemMudarALista()
     {
         Node[] nos;
-        Lista lista = Cheia(16, out nos);
+        Lista lista = ListaCom(16, out nos);
         Node extra = new Node { Numero = 99 };
         bool OK = true;
         lista.Insere(extra, ref OK);
@@ -57,7 +57,7 @@ public class ListaTests
     public void RemoveDoMeioPuxaOsSeguintes()
     {
         Node[] nos;
-        Lista lista = Cheia(4, out nos);
+        Lista lista = ListaCom(4, out nos);
         bool OK = false;
         lista.Remove(nos[1], ref OK);
         Assert.True(OK);
@@ -69,7 +69,7 @@ public class ListaTests
     public void EstaNaListaComparaPorReferencia()
     {
         Node[] nos;
-        Lista lista = Cheia(1, out nos);
+        Lista lista = ListaCom(1, out nos);
         Assert.True(lista.EstaNaLista(nos[0]));
         Assert.False(lista.EstaNaLista(new Node { Numero = nos[0].Numero }));
     }
