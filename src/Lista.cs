@@ -69,14 +69,14 @@ namespace ProjetoLista
                         }
                         nItens--;
                         OK = true;
-                        // Stepping the cursor back keeps the next PegaOProximo on the node that
-                        // slid into the removed slot.
-                        if (j == l)
+                        // Stepping the cursor back when the removed slot is at or before it keeps
+                        // the next PegaOProximo on the node that now follows the cursor.
+                        if (j <= l)
                             l--;
                     }
                     j = j + 1;
                 }
-                while (!(OK));
+                while (!(OK) && j < nItens);
             }
             else
                 OK = false;

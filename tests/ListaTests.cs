@@ -62,6 +62,8 @@ public class ListaTests
         lista.Remove(nos[1], ref OK);
         Assert.True(OK);
         Assert.False(lista.EstaNaLista(nos[1]));
+        lista.Remove(nos[1], ref OK);
+        Assert.False(OK);
         AssertPercorre(lista, nos[0], nos[2], nos[3]);
     }
 
