@@ -21,7 +21,7 @@ namespace ProjetoLista
 
         /// <summary>
         /// Fixed capacity of sixteen; slots from nItens up to 15 are unused, and Cheia compares
-        /// against this same 16.
+        /// against its length.
         /// </summary>
         public Node[] r = new Node[16];
         /// <summary>
@@ -100,7 +100,7 @@ namespace ProjetoLista
         /// <returns></returns>
         public bool Cheia()
         {
-            if (nItens == 16)
+            if (nItens == r.Length)
                 return true;
             else
                 return false;
