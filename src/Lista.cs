@@ -144,14 +144,14 @@ namespace ProjetoLista
         }
         /// <summary>
         /// ira percorrer a lista pegando seus nós 
-        /// caso o 'l' (iterador) seja menor que o 'nLista' (numero de itens na lista) 
+        /// caso o 'l' (iterador) seja menor que o 'nItens' (numero de itens na lista) 
         /// o metodo ira retornar verdadeiro e esse esse "l" recebera no(nó) e o nó
         /// recebe os itens da lista de acordo com o 'l' que é responsável por iterar
         /// caso chegue no final da lista o metodo ira retornar falso
         /// </summary>
         /// <param name="no">o nó que ira recebera e guardara os itens da lista</param>
         /// <param name="TemElemento">o parametro "TemElemento 'que é um bool'
-        /// retornara falso caso o 'l'(iterador)seja maior que o 'nLista'
+        /// retornara falso caso o 'l'(iterador)seja maior que o 'nItens'
         /// caso não cairia dentro da "condição feita" e retornaria verdadeiro e 
         /// faria a condição se repetir até isso deixar de acontecer</param>
         public void PegaOProximo(ref Node no, ref bool TemElemento)
